@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SpExec.Property.Interface;
 using Xunit;
 
 namespace SpExec.Property.Interface.Tests
